@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using admob;
 using Xunit;
 
 // One class, so the tests that read standard output run one at a time.
@@ -21,5 +22,34 @@ public class AdsTests
 		Program.Main(new[] { "ban-1", "int-2", "nat-3" });
 		Assert.Equal("interstitial int-2\n" + Banner + " " + (count + 1) + "\n"
 			+ "interstitial int-2\n" + Banner + " " + (count + 2) + "\n", output.ToString());
+	}
+
+	[Fact]
+	public void InterstitialIsShownWhenReadyAndLoadedAgain()
+	{
+		ads_manager manager = Program.Boot("ban-1", "int-2", "nat-3");
+		Assert.True(manager.is_inter_loaded());
+		manager.showinter();
+		Assert.True(manager.is_inter_loaded());
+		Admob.Instance().showInterstitial();
+		Assert.False(manager.is_inter_loaded());
+		Assert.True(manager.is_inter_loaded());
+		Admob.Instance().showInterstitial();
+		manager.loadinter();
+		Assert.True(manager.is_inter_loaded());
+
+		manager = Program.Boot("ban-1", "", "nat-3");
+		Assert.False(manager.is_inter_loaded());
+		manager.showinter();
+		Assert.Equal("interstitial int-2\ninterstitial int-2\ninterstitial int-2\n", output.ToString());
+	}
+
+	[Fact]
+	public void BannerAndNativeBannerShowWithTheirIds()
+	{
+		ads_manager manager = Program.Boot("ban-1", "int-2", "nat-3");
+		manager.showbanner();
+		manager.show_nat();
+		Assert.Equal(Banner + "native nat-3 360x100 TOP_CENTER 0\n", output.ToString());
 	}
 }
