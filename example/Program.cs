@@ -1,19 +1,19 @@
-// Does the engine's part: creates the scripts with their inspector values, calls their Start and loads scenes.
+// Does the engine's part: creates the scripts with their inspector values, calls their Awake or Start and loads scenes.
 using System;
 using System.Reflection;
 using UnityEngine;
 
 public static class Program
 {
-	public static void Start(MonoBehaviour script)
+	public static void Call(MonoBehaviour script, string method)
 	{
-		script.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
+		script.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(script, null);
 	}
 
 	public static ads_manager Boot(string banner, string inter, string native)
 	{
 		ads_manager manager = new ads_manager { banner = banner, inter = inter, native = native };
-		Start(manager);
+		Call(manager, "Awake");
 		return manager;
 	}
 
@@ -26,7 +26,7 @@ public static class Program
 		{
 			if (line == "scene")
 			{
-				Start(new show_ads());
+				Call(new show_ads(), "Start");
 			}
 			else
 			{

@@ -15,8 +15,12 @@ public class ads_manager : MonoBehaviour
 
     public static ads_manager Instance { get; set; }
 
-    void Start()
+    void Awake()
     {
+        if (Instance != null)
+        {
+            return;
+        }
         // Set before any scene's show_ads.Start reads it, or that call hits a null Instance.
         Instance = this;
         DontDestroyOnLoad(this.gameObject);

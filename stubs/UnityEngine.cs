@@ -29,7 +29,7 @@ namespace UnityEngine
 	}
 }
 
-// In Unity this is the engine's namespace; nothing in it is called here.
+// Unity's namespace; nothing in it is called here.
 namespace AOT
 {
 }

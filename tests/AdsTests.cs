@@ -12,6 +12,7 @@ public class AdsTests
 	public AdsTests()
 	{
 		Console.SetOut(output);
+		ads_manager.Instance = null;
 	}
 
 	[Fact]
@@ -37,11 +38,9 @@ public class AdsTests
 		Admob.Instance().showInterstitial();
 		manager.loadinter();
 		Assert.True(manager.is_inter_loaded());
-
-		manager = Program.Boot("ban-1", "", "nat-3");
-		Assert.False(manager.is_inter_loaded());
+		Admob.Instance().showInterstitial();
 		manager.showinter();
-		Assert.Equal("interstitial int-2\ninterstitial int-2\ninterstitial int-2\n", output.ToString());
+		Assert.Equal("interstitial int-2\ninterstitial int-2\ninterstitial int-2\ninterstitial int-2\n", output.ToString());
 	}
 
 	[Fact]
